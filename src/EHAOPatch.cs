@@ -22,7 +22,7 @@ namespace EHAO {
                 int num = GameManager.instance.GetVal(GameSetting.EffectsLevel);
                 if (num != 0){
                     // Each effects level adds half the base size, e.g. level 2 gives scale 2.
-                    __instance.headTf.localScale = Vector3.one * (1f + (float)num * 0.5f);
+                    __instance.headTf.localScale = Vector3.one * (1f + num * 0.5f);
                 }
             }
 
