@@ -19,10 +19,10 @@ namespace EHAO {
             
 
             if(__instance.headTf){
-                int num = GameManager.instance.GetVal(GameSetting.EffectsLevel);
-                if (num != 0){
+                int effectsLevel = GameManager.instance.GetVal(GameSetting.EffectsLevel);
+                if (effectsLevel != 0){
                     // Each effects level adds half the base size, e.g. level 2 gives scale 2.
-                    __instance.headTf.localScale = Vector3.one * (1f + num * 0.5f);
+                    __instance.headTf.localScale = Vector3.one * (1f + effectsLevel * 0.5f);
                 }
             }
 
